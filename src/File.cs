@@ -86,6 +86,7 @@ namespace FileUtils
 		
 		public void CreateFile(string filename, string fileContent)
 		{
+			Write(filename, fileContent);
 		}
 	
 	}

@@ -42,6 +42,15 @@ namespace FileUtils.Tests
 			Assert.False(File.IsReadComplete());
 			Assert.Equal("previous", File.GetLastFileContent());
 		}
+		
+		[Fact]
+		public void CreateFileHoldsContent()
+		{
+			string filename = Path.GetTempFileName() + ".new";
+			new File().CreateFile(filename, "content");
+			File.Read(filename);
+			Assert.Equal("content", File.GetLastFileContent());
+		}
 	
 	}
 	
