@@ -25,7 +25,7 @@ namespace FileUtils
 		{
 			// false means overwrite: any existing content is replaced, and a missing file is
 			// created.
-			StreamWriter sw = new StreamWriter(filename, false);
+			using StreamWriter sw = new StreamWriter(filename, false);
 			sw.Write(data);
 			sw.Close();
 		}
@@ -56,7 +56,7 @@ namespace FileUtils
 				// Cleared first so IsReadComplete reports false while a read is under way or after
 				// it fails.
 				ReadComplete = false;
-				StreamReader sr = new StreamReader(filename);
+				using StreamReader sr = new StreamReader(filename);
 				string fileContent = sr.ReadToEnd();
 				
 				lastFileContent = fileContent;
