@@ -57,9 +57,7 @@ namespace FileUtils
 				// it fails.
 				ReadComplete = false;
 				using StreamReader sr = new StreamReader(filename);
-				string fileContent = sr.ReadToEnd();
-				
-				lastFileContent = fileContent;
+				lastFileContent = sr.ReadToEnd();
 				
 				sr.Close();
 				
